@@ -1,0 +1,44 @@
+namespace FENNOVIA.ServiceModel.SEI2Proxy {
+    using System.Runtime.Serialization;
+	using System;
+	
+	
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+	[System.SerializableAttribute()]
+	[System.Runtime.Serialization.DataContractAttribute(Name="SEI2SchemaNABConvPsycContract", Namespace="http://schemas.datacontract.org/2004/07/Dynamics.AX.Application")]
+	public class SEI2SchemaNABConvPsycContract : XppObjectBase {
+		
+		[System.Runtime.Serialization.OptionalFieldAttribute()]
+		private System.DateTime convDateField;
+		
+		[System.Runtime.Serialization.OptionalFieldAttribute()]
+		private SEI2NABConvPsycFind convPsycFindField;
+		
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public System.DateTime convDate {
+			get {
+				return this.convDateField;
+			}
+			set {
+				if ((this.convDateField.Equals(value) != true)) {
+					this.convDateField = value;
+					this.RaisePropertyChanged("convDate");
+				}
+			}
+		}
+		
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public SEI2NABConvPsycFind convPsycFind {
+			get {
+				return this.convPsycFindField;
+			}
+			set {
+				if ((this.convPsycFindField.Equals(value) != true)) {
+					this.convPsycFindField = value;
+					this.RaisePropertyChanged("convPsycFind");
+				}
+			}
+		}
+	}
+}
