@@ -541,6 +541,20 @@ namespace FENNOVIA.ServiceModel.SEI2Proxy {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SEI2WebServiceRequestContractIDWSUserMgmt", Namespace="http://schemas.datacontract.org/2004/07/Dynamics.AX.Application")]
+    public class SEI2WebServiceRequestContractIDWSUserMgmt : SEI2WebServiceRequestContractIDWS {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SEI2WebServiceRequestContractIDWSBundle", Namespace="http://schemas.datacontract.org/2004/07/Dynamics.AX.Application")]
+    public class SEI2WebServiceRequestContractIDWSBundle : SEI2WebServiceRequestContractIDWS {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="SEI2WebServiceRequestContract", Namespace="http://schemas.datacontract.org/2004/07/Dynamics.AX.Application")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(SEI2WebServiceIDWSRequestContract))]
     public class SEI2WebServiceRequestContract : XppObjectBase {

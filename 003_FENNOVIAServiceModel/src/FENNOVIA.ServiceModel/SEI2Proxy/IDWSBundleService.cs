@@ -51,6 +51,25 @@ namespace FENNOVIA.ServiceModel.SEI2Proxy {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="metadataBundleResponse", WrapperNamespace="http://tempuri.org", IsWrapped=true)]
+    public partial class metadataBundleResponse {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.microsoft.com/dynamics/2013/01/datacontracts")]
+        public FENNOVIA.ServiceModel.SEI2Proxy.Infolog Infolog;
+
+        public metadataBundleResponse()
+        {
+        }
+
+        public metadataBundleResponse(FENNOVIA.ServiceModel.SEI2Proxy.Infolog Infolog)
+        {
+            this.Infolog = Infolog;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org", ConfigurationName="SEI2Proxy.IDWSBundleService")]
     public interface IDWSBundleService {
         

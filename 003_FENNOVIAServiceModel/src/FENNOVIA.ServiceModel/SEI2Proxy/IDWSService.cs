@@ -7,56 +7,6 @@ namespace FENNOVIA.ServiceModel.SEI2Proxy {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="sei2Metadata", WrapperNamespace="http://tempuri.org", IsWrapped=true)]
-    public partial class sei2Metadata {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.microsoft.com/dynamics/2013/01/datacontracts")]
-        public FENNOVIA.ServiceModel.SEI2Proxy.CallContext CallContext;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org", Order=0)]
-        public FENNOVIA.ServiceModel.SEI2Proxy.sei2MetadataSchemaRequest sei2MetadataSchemaRequest;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org", Order=1)]
-        public FENNOVIA.ServiceModel.SEI2Proxy.sei2MetadataUserRoleRequest sei2MetadataUserRoleRequest;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org", Order=2)]
-        public FENNOVIA.ServiceModel.SEI2Proxy.sei2MetadataUserRequest sei2MetadataUserRequest;
-
-        public sei2Metadata()
-        {
-        }
-
-        public sei2Metadata(FENNOVIA.ServiceModel.SEI2Proxy.CallContext CallContext, FENNOVIA.ServiceModel.SEI2Proxy.sei2MetadataSchemaRequest sei2MetadataSchemaRequest, FENNOVIA.ServiceModel.SEI2Proxy.sei2MetadataUserRoleRequest sei2MetadataUserRoleRequest, FENNOVIA.ServiceModel.SEI2Proxy.sei2MetadataUserRequest sei2MetadataUserRequest)
-        {
-            this.CallContext = CallContext;
-            this.sei2MetadataSchemaRequest = sei2MetadataSchemaRequest;
-            this.sei2MetadataUserRoleRequest = sei2MetadataUserRoleRequest;
-            this.sei2MetadataUserRequest = sei2MetadataUserRequest;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="sei2MetadataResponse", WrapperNamespace="http://tempuri.org", IsWrapped=true)]
-    public partial class sei2MetadataResponse {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.microsoft.com/dynamics/2013/01/datacontracts")]
-        public FENNOVIA.ServiceModel.SEI2Proxy.Infolog Infolog;
-
-        public sei2MetadataResponse()
-        {
-        }
-
-        public sei2MetadataResponse(FENNOVIA.ServiceModel.SEI2Proxy.Infolog Infolog)
-        {
-            this.Infolog = Infolog;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="reportWithContract", WrapperNamespace="http://tempuri.org", IsWrapped=true)]
     public partial class reportWithContract {
         
@@ -64,13 +14,13 @@ namespace FENNOVIA.ServiceModel.SEI2Proxy {
         public FENNOVIA.ServiceModel.SEI2Proxy.CallContext CallContext;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org", Order=0)]
-        public FENNOVIA.ServiceModel.SEI2Proxy.SEI2WebServiceRequestContractIDWSReport _request;
+        public FENNOVIA.ServiceModel.SEI2Proxy.SEI2WebServiceIDWSRequestContract _request;
 
         public reportWithContract()
         {
         }
 
-        public reportWithContract(FENNOVIA.ServiceModel.SEI2Proxy.CallContext CallContext, FENNOVIA.ServiceModel.SEI2Proxy.SEI2WebServiceRequestContractIDWSReport _request)
+        public reportWithContract(FENNOVIA.ServiceModel.SEI2Proxy.CallContext CallContext, FENNOVIA.ServiceModel.SEI2Proxy.SEI2WebServiceIDWSRequestContract _request)
         {
             this.CallContext = CallContext;
             this._request = _request;
@@ -87,13 +37,13 @@ namespace FENNOVIA.ServiceModel.SEI2Proxy {
         public FENNOVIA.ServiceModel.SEI2Proxy.Infolog Infolog;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org", Order=0)]
-        public FENNOVIA.ServiceModel.SEI2Proxy.SEI2WebServiceResponseContractIDWSReport[] result;
+        public System.Collections.Generic.List<FENNOVIA.ServiceModel.SEI2Proxy.SEI2WebServiceResponseContract> result;
 
         public reportWithContractResponse()
         {
         }
 
-        public reportWithContractResponse(FENNOVIA.ServiceModel.SEI2Proxy.Infolog Infolog, FENNOVIA.ServiceModel.SEI2Proxy.SEI2WebServiceResponseContractIDWSReport[] result)
+        public reportWithContractResponse(FENNOVIA.ServiceModel.SEI2Proxy.Infolog Infolog, System.Collections.Generic.List<FENNOVIA.ServiceModel.SEI2Proxy.SEI2WebServiceResponseContract> result)
         {
             this.Infolog = Infolog;
             this.result = result;

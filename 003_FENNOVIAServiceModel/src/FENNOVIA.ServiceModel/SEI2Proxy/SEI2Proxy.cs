@@ -71,6 +71,16 @@ namespace FENNOVIA.ServiceModel.SEI2Proxy {
     }
     
     /// <summary>
+    /// DataContract for Serialization of X++ type: SEI2SchemaInjHeroinSF36Contract
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [DataContractAttribute(Name="SEI2SchemaInjHeroinSF36Contract", Namespace="http://schemas.datacontract.org/2004/07/Dynamics.AX.Application")]
+    public class SEI2SchemaInjHeroinSF36Contract : XppObjectBase {
+    }
+    
+    /// <summary>
     /// DataContract for Serialization of X++ type: SEI2SchemaInjHeroinContract
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

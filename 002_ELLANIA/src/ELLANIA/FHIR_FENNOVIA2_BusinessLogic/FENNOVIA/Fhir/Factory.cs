@@ -53,13 +53,13 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir
 
             switch (format)
             {
-                case BundleFormat.XML:
+                case BundleFormat.Xml:
                 {
                     parser = new FhirXmlParser();
                     someXmlNode = FhirXmlNode.Parse(contract.Bundle);
                     break;
                 }
-                case BundleFormat.JSON:
+                case BundleFormat.Json:
                 {
                     parser = new FhirJsonParser();
                     someXmlNode = FhirJsonNode.Parse(contract.Bundle);
