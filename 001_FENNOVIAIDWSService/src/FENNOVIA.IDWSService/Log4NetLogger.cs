@@ -15,7 +15,7 @@ namespace FENNOVIA.IDWSService
     /// log4net 로그 파일 기록기.
     /// </summary>
     /// <seealso cref="Digst.OioIdws.Common.Logging.ILogger" />
-    public class Log4NetLogger : ILogger
+    public class Log4NetLogger : Digst.OioIdws.Common.Logging.ILogger
     {
         /// <summary>
         /// The logger

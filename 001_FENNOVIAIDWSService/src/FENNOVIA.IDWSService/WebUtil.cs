@@ -89,5 +89,24 @@ namespace FENNOVIA.IDWSService
                 }
             }
         }
+
+        /// <summary>
+        /// Strings to object.
+        /// </summary>
+        /// <param name="value">The value.</param>
+        /// <param name="type">The type.</param>
+        /// <returns></returns>
+        public static object String2Object(string value, System.Type type)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+
+            using (MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+            {
+                return new DataContractSerializer(type).ReadObject(ms);
+            }
+        }
     }
 }

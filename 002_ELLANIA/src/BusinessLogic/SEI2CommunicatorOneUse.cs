@@ -207,7 +207,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic
       return response;
     }
 
-    internal T ConvertResponse<T>() where T : class
+    internal T GetResponseGeneric<T>() where T : class
     {
       return WebUtil.String2Object<T>(WebUtil.Base64Decode(this.responseContract.resultDocument));
     }
