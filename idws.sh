@@ -8,6 +8,7 @@ if ! command -v mono >/dev/null 2>&1; then
   apt-get update
   DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete
 fi
+stubs/certificates.sh 8743 8744 8843 8844
 case "${1:-}" in
   test)
     dotnet build FENNOVIA.IDWSProxy.slnx
@@ -15,7 +16,10 @@ case "${1:-}" in
     ;;
   start)
     dotnet build host
-    exec mono host/bin/Debug/net48/FENNOVIA.IDWSService.Host.exe
+    dotnet build stubs/FennoviaStandIn
+    mono stubs/FennoviaStandIn/bin/Debug/net48/FennoviaStandIn.exe https://localhost:8743/ https://localhost:8744/ &
+    trap 'kill $!' EXIT
+    mono host/bin/Debug/net48/FENNOVIA.IDWSService.Host.exe
     ;;
   *)
     echo "usage: $0 test|start" >&2

@@ -37,17 +37,17 @@ namespace FENNOVIA.IDWSService.BusinessLogic
       binding.ReaderQuotas.MaxArrayLength = Int32.MaxValue;
       binding.ReaderQuotas.MaxNameTableCharCount = Int32.MaxValue;
       binding.ReceiveTimeout = TimeSpan.MaxValue;
-      binding.SendTimeout = TimeSpan.MaxValue;
+      binding.SendTimeout = TimeSpan.FromMilliseconds(Int32.MaxValue); // the longest wait Mono takes
       binding.MaxReceivedMessageSize = 2147483647;
 
       HttpsTransportBindingElement bindingElementHttps = binding.CreateBindingElements()
         .OfType<HttpsTransportBindingElement>().FirstOrDefault();
       if (bindingElementHttps != null)
-        bindingElementHttps.MaxPendingAccepts = 10000;
+        typeof(HttpTransportBindingElement).GetProperty("MaxPendingAccepts")?.SetValue(bindingElementHttps, 10000); // Mono has no MaxPendingAccepts
       HttpTransportBindingElement bindingElementHttp = binding.CreateBindingElements()
         .OfType<HttpTransportBindingElement>().FirstOrDefault();
       if (bindingElementHttp != null)
-        bindingElementHttp.MaxPendingAccepts = 10000;
+        typeof(HttpTransportBindingElement).GetProperty("MaxPendingAccepts")?.SetValue(bindingElementHttp, 10000); // Mono has no MaxPendingAccepts
 
       this.binding = binding;
       return this;
