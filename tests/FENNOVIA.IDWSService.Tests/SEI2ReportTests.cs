@@ -16,6 +16,7 @@ namespace FENNOVIA.IDWSService.Tests
         public void SchemaCancelWithoutFennoviaAnswersProxyErrorAndLogsIt()
         {
             var schemaGuid = new Guid("3c0c1d2e-0000-4000-8000-000000000001");
+            DateTime start = DateTime.UtcNow.AddSeconds(-1);
 
             ResponseContract response = ServiceFixture.WithSettings(
                 new Dictionary<string, string> { { "baseAddress", "http://localhost:8832/SEI2Report" }, { "aosUri", "https://localhost:1/" } },
@@ -26,6 +27,7 @@ namespace FENNOVIA.IDWSService.Tests
             Assert.StartsWith("IDWS Proxy error", response.errorMessage);
             string logDirectory = ConfigurationManager.AppSettings["FENNOVIA.IDWSService.BusinessLogic.ErrorLogger.Directory"];
             string log = Directory.GetFiles(logDirectory, "*.log", SearchOption.AllDirectories)
+                .Where(file => File.GetLastWriteTimeUtc(file) >= start)
                 .Select(File.ReadAllText)
                 .Single(text => text.Contains(schemaGuid.ToString()));
             Assert.Contains("<SEI2SchemaCancelContract", log);
