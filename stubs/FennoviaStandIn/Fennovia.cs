@@ -2,6 +2,7 @@
 // reportWithContract, performUserMgmt and processBundle over HTTPS with the project's own message contracts.
 // It decodes the request contract and answers it with the response contract the caller reads for it.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -27,6 +28,11 @@ namespace FennoviaStandIn
     public class Fennovia : IFennovia
     {
         private const string Tempuri = "http://tempuri.org/";
+
+        /// <summary>
+        /// The request contracts it decoded, in the order they came.
+        /// </summary>
+        public static readonly ConcurrentQueue<object> Received = new ConcurrentQueue<object>();
 
         public static ServiceHost Start(string aosUri)
         {
@@ -106,7 +112,9 @@ namespace FennoviaStandIn
                 Type type = typeof(XppObjectBase).Assembly.GetType("FENNOVIA.ServiceModel.SEI2Proxy." + name, true);
                 using (var stream = new MemoryStream(Encoding.UTF8.GetBytes(xml)))
                 {
-                    answer = Respond(new DataContractSerializer(type).ReadObject(stream));
+                    object contract = new DataContractSerializer(type).ReadObject(stream);
+                    Received.Enqueue(contract);
+                    answer = Respond(contract);
                 }
             }
             catch (Exception ex)

@@ -57,7 +57,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Logging
 
             roller.Name = "KLCareLogger";
 
-            roller.File = baseDirectory.FullName + "\\";
+            roller.File = baseDirectory.FullName + Path.DirectorySeparatorChar;
 
             roller.Encoding = Encoding.UTF8;
 
