@@ -114,6 +114,7 @@ namespace FennoviaStandIn
                 {
                     object contract = new DataContractSerializer(type).ReadObject(stream);
                     Received.Enqueue(contract);
+                    Console.WriteLine("FENNOVIA stand-in received " + name + " in " + requestId);
                     answer = Respond(contract);
                 }
             }
