@@ -37,9 +37,9 @@ namespace FENNOVIA.ServiceModel
                 bytes = stream.ToArray();
             }
 
+            // RequestContext.RequestMessage is the message as received, not the copy handed on
             request.Properties[PropertyName] = bytes;
             request = buffer.CreateMessage();
-            request.Properties[PropertyName] = bytes;
             return null;
         }
 
