@@ -55,11 +55,11 @@ namespace FENNOVIA.IDWSService.Tests
                    "'effectiveDateTime':'2026-01-03T08:00:00Z','valueCodeableConcept':{'coding':[{'system':'urn:oid:fsiii','code':'V1'}]}}";
         }
 
-        internal static string Procedure(string id, string patient, string condition)
+        internal static string Procedure(string id, string patient, string condition, string performed = "2026-01-04T09:00:00Z")
         {
             return "{'resourceType':'Procedure','id':'" + id + "','meta':{'profile':['" + Profile + "completed-intervention']},'status':'completed'," +
                    "'code':{'coding':[{'system':'urn:oid:fsiii','code':'P2'}]},'subject':{'reference':'Patient/" + patient + "'}," +
-                   "'performedDateTime':'2026-01-04T09:00:00Z','reasonReference':[{'reference':'Condition/" + condition + "'}]}";
+                   (performed == null ? "" : "'performedDateTime':'" + performed + "',") + "'reasonReference':[{'reference':'Condition/" + condition + "'}]}";
         }
 
         internal static string Goal(string id, string patient, string addresses)

@@ -106,6 +106,16 @@ namespace FENNOVIA.IDWSService.Tests
             Assert.Equal(new DateTime(2026, 1, 2), goal.startDate);
         }
 
+        [Fact]
+        public void ProcedureWithoutPerformedIsReported()
+        {
+            SEI2BundleResponseContract response = Report(Json(Patient("p1", "0101011234"), Procedure("pr1", "p1", "c1", performed: null)));
+
+            SEI2SingleBundleResponseContract single = Assert.Single(response.BundleResponses);
+            Assert.True(single.Response.success, single.Response.errorMessage);
+            Assert.Equal(default(DateTime), ReceivedFor(single).allKLCareCompletedInterventionTrans.Single().performedDateTime);
+        }
+
         [Theory]
         [InlineData("Patient/p1", "Condition was expected but found Patient")]
         [InlineData("Goal/g9", "Goal")]

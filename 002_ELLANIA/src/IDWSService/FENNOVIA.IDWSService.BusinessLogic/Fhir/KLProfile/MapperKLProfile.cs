@@ -322,8 +322,11 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
             }
 
             // Procedure.Performed
-            var performedAsDateTime = (FhirDateTime)procedure.Performed;
-            completedInterventionContract.performedDateTime = performedAsDateTime.ToUtcDateTime();
+            if (procedure.Performed != null)
+            {
+                var performedAsDateTime = (FhirDateTime)procedure.Performed;
+                completedInterventionContract.performedDateTime = performedAsDateTime.ToUtcDateTime();
+            }
 
             // Procedure.ReasonReference
             if (procedure.ReasonReference != null)
