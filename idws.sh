@@ -12,7 +12,8 @@ stubs/certificates.sh 8743 8744 8843 8844
 case "${1:-}" in
   test)
     dotnet build FENNOVIA.IDWSProxy.slnx
-    dotnet test FENNOVIA.IDWSProxy.slnx --no-build
+    # Danish time, where the service runs: a local time taken for UTC shows in the tests
+    TZ=Europe/Copenhagen dotnet test FENNOVIA.IDWSProxy.slnx --no-build
     ;;
   start)
     dotnet build host

@@ -13,7 +13,7 @@ namespace FENNOVIA.IDWSService.Tests
         {
             string entries = string.Join(",", resources.Select((resource, index) => "{'fullUrl':'http://kl.dk/fhir/" + index + "','resource':" + resource + "}"));
             return ("{'resourceType':'Bundle','type':'collection','entry':[{'resource':{'resourceType':'Bundle','id':'kl-1'," +
-                    "'meta':{'lastUpdated':'2026-01-05T12:00:00Z','profile':['" + Profile + "incremental-delivery']}," +
+                    "'meta':{'lastUpdated':'2026-01-05T13:00:00+01:00','profile':['" + Profile + "incremental-delivery']}," +
                     "'type':'collection','entry':[" + entries + "]}}]}").Replace('\'', '"');
         }
 
@@ -36,7 +36,7 @@ namespace FENNOVIA.IDWSService.Tests
         internal static string Encounter(string id, string patient, string status = "in-progress", string profile = "encounter")
         {
             return "{'resourceType':'Encounter','id':'" + id + "','meta':{'profile':['" + Profile + profile + "']},'status':'" + status + "'," +
-                   "'class':{'system':'urn:oid:class','code':'HH'},'subject':{'reference':'Patient/" + patient + "'},'period':{'start':'2026-01-02T10:00:00Z'}}";
+                   "'class':{'system':'urn:oid:class','code':'HH'},'subject':{'reference':'Patient/" + patient + "'},'period':{'start':'2026-01-02T11:00:00+01:00'}}";
         }
 
         internal static string CarePlan(string id, string patient, string condition)

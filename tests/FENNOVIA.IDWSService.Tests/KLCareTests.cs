@@ -85,12 +85,14 @@ namespace FENNOVIA.IDWSService.Tests
             SEI2SchemaKLCareContract schema = ReceivedFor(Assert.Single(response.BundleResponses));
             Assert.Equal("0101011234".Insert(6, "-"), schema.schemaPersonCivilRegistrationIdentifier);
             Assert.Equal("SOR-1", schema.sORCode);
+            Assert.Equal(new DateTime(2026, 1, 5, 12, 0, 0, DateTimeKind.Utc), schema.bundleLastUpdated);
             SEI2SchemaKLCareConditionTransContract condition = schema.allKLCareConditionTrans.Single();
             Assert.Equal(SEI2KLConditionVerificationStatus.entered_in_error, condition.verificationStatus);
             Assert.Equal(SEI2KLConditionCategory.problem_list_item, condition.category);
             Assert.Equal("e-p1", condition.encounterId);
             Assert.Equal("o2", condition.followUpObservationId);
             Assert.Equal(SEI2KLEncounterStatus.in_progress, schema.allKLCareEncounterTrans.Single().status);
+            Assert.Equal(new DateTime(2026, 1, 2, 10, 0, 0, DateTimeKind.Utc), schema.allKLCareEncounterTrans.Single().startPeriod);
             SEI2SchemaKLCarePlannedInterventionTransContract plan = schema.allKLCarePlannedInterventionTrans.Single();
             Assert.Equal(SEI2KLActivityStatus.InProgress, plan.activytiStatus);
             Assert.Equal(new[] { "c1" }, plan.kLCareConditionIds);

@@ -3,6 +3,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
     using Hl7.Fhir.Model;
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.Linq;
     using FENNOVIA.ServiceModel;
     using FENNOVIA.ServiceModel.SEI2Proxy;
@@ -902,7 +903,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
                     throw new ApplicationException("Bundle is missing 'LastUpdated'!");
                 }
 
-                contract.bundleLastUpdated = this.bundle.Meta.LastUpdated.Value.DateTime;
+                contract.bundleLastUpdated = this.bundle.Meta.LastUpdated.Value.UtcDateTime;
                 contract.patientId = patientId;
                 if (this.bundle.Timestamp != null)
                 {
@@ -946,7 +947,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
             }
             else
             {
-                result = DateTime.SpecifyKind(DateTime.Parse(dateTimeAsString), DateTimeKind.Utc);
+                result = DateTime.SpecifyKind(DateTime.Parse(dateTimeAsString, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal), DateTimeKind.Utc);
             }
 
             return result;
