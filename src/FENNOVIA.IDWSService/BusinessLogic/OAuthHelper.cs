@@ -53,7 +53,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic
       }
       else
       {
-        return CreateAuthorizationHeaderAsyncADAL();
+        return CreateAuthorizationHeaderADAL();
       }
     }
     private async System.Threading.Tasks.Task<string> CreateAuthorizationHeaderAsyncMSAL()
@@ -67,7 +67,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic
       Microsoft.Identity.Client.AuthenticationResult result = await app.AcquireTokenForClient(scopes).ExecuteAsync();
       return result.CreateAuthorizationHeader();
     }
-    private string CreateAuthorizationHeaderAsyncADAL()
+    private string CreateAuthorizationHeaderADAL()
     {
       AuthenticationContext authenticationContext = new AuthenticationContext(activeDirectoryTenant, false);
       var creds = new Microsoft.IdentityModel.Clients.ActiveDirectory.ClientCredential(activeDirectoryClientAppId, activeDirectoryClientAppSecret);

@@ -30,16 +30,13 @@ namespace FENNOVIA.IDWSService.BusinessLogic
         };
         logData.WithSourceDocument(requestContract.sourceDocument).WithRequestId(requestContract.requestId);
 
-        SEI2DataContractResponseBundle ret =
-          communicator
+        return communicator
             .WithConfigFileValues()
             .WithDefaultBinding()
             .WithResponseType(typeof(SEI2DataContractResponseBundle))
             .PopulateOAuthHeader()
             .CallSEI2ProcessBundle(requestContract)
             .GetResponseGeneric<SEI2DataContractResponseBundle>();
-
-        return ret;
       }
       catch (Exception ex)
       {

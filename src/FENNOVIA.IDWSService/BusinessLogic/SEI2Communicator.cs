@@ -26,7 +26,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic
       binding.ReaderQuotas.MaxNameTableCharCount = Int32.MaxValue;
       binding.ReceiveTimeout = TimeSpan.MaxValue;
       binding.SendTimeout = TimeSpan.FromMilliseconds(Int32.MaxValue); // the longest wait Mono takes
-      binding.MaxReceivedMessageSize = 2147483647;
+      binding.MaxReceivedMessageSize = Int32.MaxValue;
 
       HttpsTransportBindingElement bindingElementHttps = binding.CreateBindingElements()
         .OfType<HttpsTransportBindingElement>().FirstOrDefault();

@@ -38,7 +38,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic
       binding.ReaderQuotas.MaxNameTableCharCount = Int32.MaxValue;
       binding.ReceiveTimeout = TimeSpan.MaxValue;
       binding.SendTimeout = TimeSpan.FromMilliseconds(Int32.MaxValue); // the longest wait Mono takes
-      binding.MaxReceivedMessageSize = 2147483647;
+      binding.MaxReceivedMessageSize = Int32.MaxValue;
 
       HttpsTransportBindingElement bindingElementHttps = binding.CreateBindingElements()
         .OfType<HttpsTransportBindingElement>().FirstOrDefault();
@@ -62,22 +62,18 @@ namespace FENNOVIA.IDWSService.BusinessLogic
       this.d365foCompany = ConfigurationManager.AppSettings["d365foCompany"];
 
       string serviceName = "SEI2SchemaIDWSServices";
-      EndpointAddress endpointAddress = new EndpointAddress(
+      this.endpointAddress = new EndpointAddress(
         $"{this.aosUri.TrimEnd('/')}/soap/services/{serviceName}");
-
-      this.endpointAddress = endpointAddress;
       return this;
     }
     internal SEI2CommunicatorOneUse PopulateOAuthHeader()
     {
-      string oAuthHeader = new OAuthHelper()
+      this.oAuthHeader = new OAuthHelper()
         .WithTenant(activeDirectoryTenant)
         .WithClientAppId(activeDirectoryClientAppId)
         .WithClientAppSecret(activeDirectoryClientAppSecret)
         .WithResource(activeDirectoryResource)
         .CreateAuthorizationHeader();
-
-      this.oAuthHeader = oAuthHeader;
       return this;
     }
     internal SEI2CommunicatorOneUse TakeTimekeeperSnapshot(string snapshotNote)
@@ -170,7 +166,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic
       this.responseType = responseType;
       return this;
     }
-    private void DecodedResponse()
+    private void DecodeResponse()
     {
       if (this.responseContract == null || string.IsNullOrEmpty(responseContract.resultDocument))
         throw new InvalidOperationException("Decode failed: No reponse document");
@@ -189,7 +185,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic
       SEI2DataContractResponseUserMgmt response;
       try
       {
-        this.DecodedResponse();
+        this.DecodeResponse();
         response = WebUtil.String2Object(this.responseDecoded, this.responseType) as SEI2DataContractResponseUserMgmt;
       }
       catch (Exception ex)

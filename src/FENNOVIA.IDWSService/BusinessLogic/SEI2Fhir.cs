@@ -69,9 +69,6 @@ namespace FENNOVIA.IDWSService.BusinessLogic
 
                     try
                     {
-                        request = null;
-                        response = null;
-
                         request = CreateRequestContract(sei2Contract, "");
 
                         timeKeeper?.TakeSnapshot("Create request");

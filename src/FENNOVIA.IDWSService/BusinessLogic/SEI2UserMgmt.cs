@@ -35,7 +35,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic
                 logData.WithRequest(decodedRequest);
 
                 //Create request contract for universal SEI2Communications service
-                SEI2WebServiceRequestContractIDWSUserMgmt requestUserMgmt = new SEI2WebServiceRequestContractIDWSUserMgmt()
+                request = new SEI2WebServiceRequestContractIDWSUserMgmt()
                 {
                     type           = "IDWS",
                     operation      = OperationContext.Current.IncomingMessageHeaders.Action,
@@ -44,20 +44,16 @@ namespace FENNOVIA.IDWSService.BusinessLogic
                     requestId      = "IDWS-PerformUserMgmt - " + Guid.NewGuid().ToString().Substring(0, 8)
                 };
 
-                request = requestUserMgmt;
-
                 logData.WithSourceDocument(request.sourceDocument)
                     .WithRequestId(request.requestId);
 
 
-                SEI2DataContractResponseUserMgmt responseUserMgmt = sei2Communicator.WithConfigFileValues()
-                                                                                .WithDefaultBinding()
-                                                                                .WithResponseType(responseType)
-                                                                                .PopulateOAuthHeader()
-                                                                                .CallSEI2PerformUserMgmt(request)
-                                                                                .GetResponse();
-
-                return responseUserMgmt;
+                return sei2Communicator.WithConfigFileValues()
+                                       .WithDefaultBinding()
+                                       .WithResponseType(responseType)
+                                       .PopulateOAuthHeader()
+                                       .CallSEI2PerformUserMgmt(request)
+                                       .GetResponse();
             }
             catch (Exception exception)
             {

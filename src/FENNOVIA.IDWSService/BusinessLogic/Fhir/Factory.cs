@@ -47,29 +47,27 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir
         internal Hl7.Fhir.Model.Bundle CreateBundle()
         {
             BaseFhirParser parser;
-            ISourceNode someXmlNode;
+            ISourceNode sourceNode;
 
-            BundleFormat format = contract.Format;
-
-            switch (format)
+            switch (contract.Format)
             {
                 case BundleFormat.Xml:
                 {
                     parser = new FhirXmlParser();
-                    someXmlNode = FhirXmlNode.Parse(contract.Bundle);
+                    sourceNode = FhirXmlNode.Parse(contract.Bundle);
                     break;
                 }
                 case BundleFormat.Json:
                 {
                     parser = new FhirJsonParser();
-                    someXmlNode = FhirJsonNode.Parse(contract.Bundle);
+                    sourceNode = FhirJsonNode.Parse(contract.Bundle);
                     break;
                 }
                 default:
                     throw new ArgumentException(contract.Format + " is not a supported format.");
             }
 
-            return parser.Parse<Hl7.Fhir.Model.Bundle>(someXmlNode);
+            return parser.Parse<Hl7.Fhir.Model.Bundle>(sourceNode);
         }
     }
 }

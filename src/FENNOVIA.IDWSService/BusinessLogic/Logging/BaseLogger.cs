@@ -16,44 +16,41 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Logging
 
         protected async Task<Stream> CreateLogStreamAsync(string extension)
         {
-            Stream stream = await Task.Run(() => new FileStream(Path.Combine(EnsureDailyRootDirectory(), 
-                                                                                       DateTime.Now.ToString("HH-mm-ss-ffff-") + 
-                                                                                       Guid.NewGuid().ToString("N") + 
-                                                                                       "." + 
-                                                                                       extension), 
-                                                                                       FileMode.Create, 
-                                                                                       FileAccess.Write));
-
-            return stream;
+            return await Task.Run(() => new FileStream(Path.Combine(EnsureDailyRootDirectory(), 
+                                                                              DateTime.Now.ToString("HH-mm-ss-ffff-") + 
+                                                                              Guid.NewGuid().ToString("N") + 
+                                                                              "." + 
+                                                                              extension), 
+                                                                              FileMode.Create, 
+                                                                              FileAccess.Write));
         }
 
         protected async Task<string> FormatExceptionAsync(Exception exception)
         {
-            string result = await Task.Run(() => FormatException(exception));
-            return result;
+            return await Task.Run(() => FormatException(exception));
         }
 
         string FormatException(Exception exception)
         {
-            StringBuilder stringBuidler = new StringBuilder();
+            StringBuilder stringBuilder = new StringBuilder();
 
             while (exception != null)
             {
-                stringBuidler.Append("Exception type ");
-                stringBuidler.Append(exception.GetType());
-                stringBuidler.Append(Environment.NewLine);
-                stringBuidler.Append("Exception message: ");
-                stringBuidler.Append(exception.Message);
-                stringBuidler.Append(Environment.NewLine);
-                stringBuidler.Append("Stack trace: ");
-                stringBuidler.Append(exception.StackTrace);
-                stringBuidler.Append(Environment.NewLine);
-                stringBuidler.Append(Environment.NewLine);
+                stringBuilder.Append("Exception type ");
+                stringBuilder.Append(exception.GetType());
+                stringBuilder.Append(Environment.NewLine);
+                stringBuilder.Append("Exception message: ");
+                stringBuilder.Append(exception.Message);
+                stringBuilder.Append(Environment.NewLine);
+                stringBuilder.Append("Stack trace: ");
+                stringBuilder.Append(exception.StackTrace);
+                stringBuilder.Append(Environment.NewLine);
+                stringBuilder.Append(Environment.NewLine);
 
                 exception = exception.InnerException;
             }
 
-            return stringBuidler.ToString();
+            return stringBuilder.ToString();
         }
 
         protected string EnsureDailyRootDirectory()

@@ -4,24 +4,24 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
 {
     public static class KLEnumConverter
     {
-        static Dictionary<string, string> convertions = new Dictionary<string, string>();
+        static Dictionary<string, string> conversions = new Dictionary<string, string>();
 
         public static string ConvertValue(string value)
         {
             string result = value;
 
-            if (convertions.Count == 0)
+            if (conversions.Count == 0)
             {
-                convertions.Add("enteredinerror", "entered_in_error");
-                convertions.Add("inprogress", "in_progress");
-                convertions.Add("notdone", "not_done");
-                convertions.Add("onhold", "on_hold");
-                convertions.Add("encounterdiagnosis", "encounter_diagnosis");
+                conversions.Add("enteredinerror", "entered_in_error");
+                conversions.Add("inprogress", "in_progress");
+                conversions.Add("notdone", "not_done");
+                conversions.Add("onhold", "on_hold");
+                conversions.Add("encounterdiagnosis", "encounter_diagnosis");
             }
 
-            if (convertions.ContainsKey(value))
+            if (conversions.ContainsKey(value))
             {
-                result = convertions[value];
+                result = conversions[value];
             }
 
             return result;

@@ -161,14 +161,14 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
             goalContract.subject = contract.patientId;
 
             // Goal.Category
-            MapDataTypeToCodableConcept(goal.Category.FirstOrDefault(), coding =>
+            MapDataTypeToCodeableConcept(goal.Category.FirstOrDefault(), coding =>
             {
                 goalContract.category = coding.Code;
                 goalContract.categorySystem = coding.System;
             });
 
             // Goal.Description
-            MapDataTypeToCodableConcept(goal.Description, coding =>
+            MapDataTypeToCodeableConcept(goal.Description, coding =>
             {
                 goalContract.description = coding.Code;
                 goalContract.descriptionSystem = coding.System;
@@ -190,7 +190,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
                     throw new ArgumentException($"Condition was expected but found {address.ResourceType}");
                 }
 
-                goalContract.conditionId = address.ResourceId.ToString();
+                goalContract.conditionId = address.ResourceId;
             }
 
             // Goal.Start
@@ -205,14 +205,14 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
             if (target != null)
             {
                 // Goal.Target.Measure
-                MapDataTypeToCodableConcept(target.Measure, coding =>
+                MapDataTypeToCodeableConcept(target.Measure, coding =>
                 {
                     goalContract.measure = coding.Code;
                     goalContract.measureSystem = coding.System;
                 });
 
                 // Goal.Target.Detail
-                MapDataTypeToCodableConcept(target.Detail, coding =>
+                MapDataTypeToCodeableConcept(target.Detail, coding =>
                 {
                     goalContract.detail = coding.Code;
                     goalContract.detailSystem = coding.System;
@@ -255,7 +255,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
             }
 
             // Encounter.Type
-            MapDataTypeToCodableConcept(encounter.Type.FirstOrDefault(), coding =>
+            MapDataTypeToCodeableConcept(encounter.Type.FirstOrDefault(), coding =>
             {
                 encounterContract.typeCode = coding.Code;
                 encounterContract.typeCodeSystem = coding.System;
@@ -369,7 +369,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
             conditionContract.subject = contract.patientId;
 
             // Condition.ClinicalStatus
-            MapDataTypeToCodableConcept(condition.ClinicalStatus, coding =>
+            MapDataTypeToCodeableConcept(condition.ClinicalStatus, coding =>
             {
                 conditionContract.clinicalStatus = this.parseEnum<SEI2KLClinicalStatus>(coding.Code);
             });
@@ -431,7 +431,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
                         $"Encounter was expected but found {encounterReference.ResourceType}");
                 }
 
-                conditionContract.encounterId = encounterReference.ResourceId.ToString();
+                conditionContract.encounterId = encounterReference.ResourceId;
             }
 
             contract.allKLCareConditionTrans.Add(conditionContract);
@@ -469,7 +469,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
                         $"Encounter was expected but found {carePlanEncounterReference.ResourceType}");
                 }
 
-                plannedInterventionContract.encounterId = carePlanEncounterReference.ResourceId.ToString();
+                plannedInterventionContract.encounterId = carePlanEncounterReference.ResourceId;
             }
 
             // CarePlan.Status
@@ -600,7 +600,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
                 matterOfInterestObservationContract.kLCareConditionCodes = new List<SEI2SchemaKLCareMatterOfInterestObservationTransConditionCodeContract>();
                 foreach (var extension in findingContextAtRiskExtensions)
                 {
-                    this.MapDataTypeToCodableConcept(extension.Value, coding =>
+                    this.MapDataTypeToCodeableConcept(extension.Value, coding =>
                     {
                         matterOfInterestObservationContract.kLCareConditionCodes.Add(new SEI2SchemaKLCareMatterOfInterestObservationTransConditionCodeContract
                         {
@@ -619,7 +619,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
             }
 
             // Observation.Code
-            this.MapDataTypeToCodableConcept(observation.Code, coding =>
+            this.MapDataTypeToCodeableConcept(observation.Code, coding =>
             {
                 matterOfInterestObservationContract.code = coding.Code;
                 matterOfInterestObservationContract.codeSystem = coding.System;
@@ -633,7 +633,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
             }
 
             // Observation.Value
-            this.MapDataTypeToCodableConcept(observation.Value, coding =>
+            this.MapDataTypeToCodeableConcept(observation.Value, coding =>
             {
                 matterOfInterestObservationContract.value = coding.Code;
                 matterOfInterestObservationContract.valueSystem = coding.System;
@@ -668,7 +668,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
             }
 
             // Observation.Code
-            this.MapDataTypeToCodableConcept(observation.Code, coding =>
+            this.MapDataTypeToCodeableConcept(observation.Code, coding =>
             {
                 followUpObservationContract.code = coding.Code;
                 followUpObservationContract.codeSystem = coding.System;
@@ -683,10 +683,10 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
                     switch (reference.ResourceType)
                     {
                         case KLResourceType.Condition:
-                            this.followUpObservationConditionRelations.Add(observation.Id, reference.ResourceId.ToString());
+                            this.followUpObservationConditionRelations.Add(observation.Id, reference.ResourceId);
                             break;
                         case KLResourceType.CarePlan:
-                            this.followUpObservationPlannedInterventionRelations.Add(observation.Id, reference.ResourceId.ToString());
+                            this.followUpObservationPlannedInterventionRelations.Add(observation.Id, reference.ResourceId);
                             break;
                         default:
                             throw new ArgumentException(
@@ -703,7 +703,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
             }
 
             // Observation.Value
-            this.MapDataTypeToCodableConcept(observation.Value, coding =>
+            this.MapDataTypeToCodeableConcept(observation.Value, coding =>
             {
                 followUpObservationContract.value = coding.Code;
                 followUpObservationContract.valueSystem = coding.System;
@@ -739,14 +739,14 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
             }
 
             // Observation.Code
-            this.MapDataTypeToCodableConcept(observation.Code, coding =>
+            this.MapDataTypeToCodeableConcept(observation.Code, coding =>
             {
                 citizensOwnObservationContract.code = coding.Code;
                 citizensOwnObservationContract.codeSystem = coding.System;
             });
 
             // Observation.Value
-            this.MapDataTypeToCodableConcept(observation.Value, coding =>
+            this.MapDataTypeToCodeableConcept(observation.Value, coding =>
             {
                 citizensOwnObservationContract.value = coding.Code;
                 citizensOwnObservationContract.valueSystem = coding.System;
@@ -767,10 +767,10 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
                     switch (reference.ResourceType)
                     {
                         case KLResourceType.Observation:
-                            citizensOwnObservationContract.matterOfInterestTransId = reference.ResourceId.ToString();
+                            citizensOwnObservationContract.matterOfInterestTransId = reference.ResourceId;
                             break;
                         case KLResourceType.Condition:
-                            citizensOwnObservationContract.conditionTransId = reference.ResourceId.ToString();
+                            citizensOwnObservationContract.conditionTransId = reference.ResourceId;
                             break;
                         default:
                             throw new ArgumentException(
@@ -789,7 +789,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
             contract.allKLCareCitizensOwnObservationTrans.Add(citizensOwnObservationContract);
         }
 
-        private void MapDataTypeToCodableConcept(DataType value, Action<Coding> mapCodeableConcept)
+        private void MapDataTypeToCodeableConcept(DataType value, Action<Coding> mapCodeableConcept)
         {
             if (value != null && mapCodeableConcept != null)
             {
@@ -867,7 +867,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
             value = KLEnumConverter.ConvertValue(value);
             if (!Enum.TryParse<TEnum>(value, out var result))
             {
-                throw new ArgumentOutOfRangeException(nameof(value), $"Value {value} cannot be parsed as {typeof(TEnum).ToString()}");
+                throw new ArgumentOutOfRangeException(nameof(value), $"Value {value} cannot be parsed as {typeof(TEnum)}");
             }
 
             return result;
@@ -925,7 +925,7 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
                 throw new ArgumentException($"Patient was expected but found {subject.ResourceType}");
             }
 
-            return this.GetSchemaFromCurrentPatient(subject.ResourceId.ToString());
+            return this.GetSchemaFromCurrentPatient(subject.ResourceId);
         }
 
         private bool IsCodeSystem3(string codeSystem)
