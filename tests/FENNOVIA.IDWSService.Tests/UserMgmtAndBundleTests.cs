@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
 using System.Linq;
 using FENNOVIA.ServiceModel.SEI2Proxy;
 using Xunit;
@@ -51,6 +53,25 @@ namespace FENNOVIA.IDWSService.Tests
             Assert.True(response.success, response.errorMessage);
             Assert.Equal("B-1", response.bundleId);
             Assert.Equal(new[] { "e1", "e2" }, response.entryResults.Select(entry => entry.entryId));
+        }
+
+        [Fact]
+        public void ProcessBundleWhoseAnswerIsNoBundleResponseLogsTheDecodedAnswer()
+        {
+            // FENNOVIA (the stand-in) can't process an empty entry and answers with a plain ResponseContract
+            var bundle = new SEI2DataContractBundle { id = "B-2", entries = new List<SEI2DataContractBundleEntry> { null } };
+            DateTime start = DateTime.UtcNow.AddSeconds(-1);
+
+            SEI2DataContractResponseBundle response = ServiceFixture.Call(client => client.ProcessBundle(bundle));
+
+            Assert.False(response.success);
+            Assert.Equal(-1, response.errorCode);
+            string logDirectory = ConfigurationManager.AppSettings["FENNOVIA.IDWSService.BusinessLogic.ErrorLogger.Directory"];
+            string log = Directory.GetFiles(logDirectory, "ProcessBundle-*.log", SearchOption.AllDirectories)
+                .Where(file => File.GetLastWriteTimeUtc(file) >= start)
+                .Select(File.ReadAllText)
+                .Single(text => text.Contains("<id>B-2</id>"));
+            Assert.Contains("RESPONSE:\n<ResponseContract", log);
         }
     }
 }

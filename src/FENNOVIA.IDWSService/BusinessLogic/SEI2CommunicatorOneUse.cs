@@ -205,7 +205,8 @@ namespace FENNOVIA.IDWSService.BusinessLogic
 
     internal T GetResponseGeneric<T>() where T : class
     {
-      return WebUtil.String2Object<T>(WebUtil.Base64Decode(this.responseContract.resultDocument));
+      this.DecodeResponse();
+      return WebUtil.String2Object<T>(this.responseDecoded);
     }
 
   }
