@@ -10,13 +10,16 @@ namespace FENNOVIA.IDWSService.BusinessLogic.Fhir.KLProfile
         {
             string result = value;
 
-            if (conversions.Count == 0)
+            lock (conversions)
             {
-                conversions.Add("enteredinerror", "entered_in_error");
-                conversions.Add("inprogress", "in_progress");
-                conversions.Add("notdone", "not_done");
-                conversions.Add("onhold", "on_hold");
-                conversions.Add("encounterdiagnosis", "encounter_diagnosis");
+                if (conversions.Count == 0)
+                {
+                    conversions.Add("enteredinerror", "entered_in_error");
+                    conversions.Add("inprogress", "in_progress");
+                    conversions.Add("notdone", "not_done");
+                    conversions.Add("onhold", "on_hold");
+                    conversions.Add("encounterdiagnosis", "encounter_diagnosis");
+                }
             }
 
             if (conversions.ContainsKey(value))
