@@ -28,15 +28,16 @@ namespace FENNOVIA.IDWSService.BusinessLogic
       binding.SendTimeout = TimeSpan.FromMilliseconds(Int32.MaxValue); // the longest wait Mono takes
       binding.MaxReceivedMessageSize = Int32.MaxValue;
 
-      HttpsTransportBindingElement bindingElementHttps = binding.CreateBindingElements()
+      CustomBinding customBinding = new CustomBinding(binding); // its elements are the ones the channel is built from
+      HttpsTransportBindingElement bindingElementHttps = customBinding.Elements
         .OfType<HttpsTransportBindingElement>().FirstOrDefault();
       if (bindingElementHttps != null)
         typeof(HttpTransportBindingElement).GetProperty("MaxPendingAccepts")?.SetValue(bindingElementHttps, 10000); // Mono has no MaxPendingAccepts
-      HttpTransportBindingElement bindingElementHttp = binding.CreateBindingElements()
+      HttpTransportBindingElement bindingElementHttp = customBinding.Elements
         .OfType<HttpTransportBindingElement>().FirstOrDefault();
       if (bindingElementHttp != null)
         typeof(HttpTransportBindingElement).GetProperty("MaxPendingAccepts")?.SetValue(bindingElementHttp, 10000); // Mono has no MaxPendingAccepts
-      return binding;
+      return customBinding;
     }
     public SEI2WebServiceResponseContract CallFENNOVIA(SEI2WebServiceIDWSRequestContract request, TimeKeeper tk = null)
     {
